@@ -49,6 +49,7 @@ namespace WebSiteConfiguration
             this.btSelectCertificate.Location = new System.Drawing.Point(6, 45);
             this.btSelectCertificate.Size = new System.Drawing.Size(143, 23);
             this.btSelectCertificate.TabIndex = 6;
+            this.btSelectCertificate.Text = "Select Certificate";
             this.btSelectCertificate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btSelectCertificate.UseVisualStyleBackColor = true;
             this.btSelectCertificate.Click += new System.EventHandler(this.btSelectCertificate_Click);
@@ -59,6 +60,7 @@ namespace WebSiteConfiguration
             this.lbSSLPort.Location = new System.Drawing.Point(6, 22);
             this.lbSSLPort.Size = new System.Drawing.Size(46, 13);
             this.lbSSLPort.TabIndex = 7;
+            this.lbSSLPort.Text = "SSL port:";
             // 
             // cbEnableSSL
             // 
@@ -66,6 +68,7 @@ namespace WebSiteConfiguration
             this.cbEnableSSL.Location = new System.Drawing.Point(6, 0);
             this.cbEnableSSL.Size = new System.Drawing.Size(82, 17);
             this.cbEnableSSL.TabIndex = 5;
+            this.cbEnableSSL.Text = "Enable SSL";
             this.cbEnableSSL.UseVisualStyleBackColor = true;
             this.cbEnableSSL.CheckedChanged += new System.EventHandler(this.cbEnableSSL_CheckedChanged);
             // 

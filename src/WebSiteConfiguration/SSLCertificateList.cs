@@ -67,5 +67,13 @@ namespace WebSiteConfiguration
             // Starts with no row selected so no certificate is picked unless the user chooses one.
             this.dgvCertificateList.ClearSelection();
         }
+
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            base.OnBindingContextChanged(e);
+            // Under Mono the form hands its binding context down after Load, and the grid then
+            // selects its first row again, so the selection is cleared once more.
+            this.dgvCertificateList.ClearSelection();
+        }
     }
 }

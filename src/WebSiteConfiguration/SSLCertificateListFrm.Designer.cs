@@ -26,6 +26,7 @@ namespace WebSiteConfiguration
             this.btOk.Location = new System.Drawing.Point(544, 315);
             this.btOk.Size = new System.Drawing.Size(46, 23);
             this.btOk.TabIndex = 1;
+            this.btOk.Text = "OK";
             this.btOk.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.btOk.UseVisualStyleBackColor = true;
             this.btOk.Click += new System.EventHandler(this.btOk_Click);
