@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using TaldeRio.virtual_Directory;
@@ -64,10 +63,9 @@ namespace WebSiteConfiguration.Tests
         [Fact]
         public void PickedRowThumbprintReachesDetails()
         {
-            List<string> before = Host.StoreThumbprints();
-            SSLCertificate.CreateSelfSignedCertificate("CN=ElreVan2008");
-            try
+            Host.RestoringStore(before =>
             {
+                SSLCertificate.CreateSelfSignedCertificate("CN=ElreVan2008");
                 string created = Host.StoreThumbprints().Except(before).Single();
                 Host.Run(false, createWebSiteOrVDir =>
                 {
@@ -79,11 +77,7 @@ namespace WebSiteConfiguration.Tests
                     });
                     Assert.Equal(created, createWebSiteOrVDir.GetAllDetails().thumbPrint);
                 });
-            }
-            finally
-            {
-                Host.RemoveAddedSince(before);
-            }
+            });
         }
 
         [Fact]

@@ -102,8 +102,24 @@ namespace WebSiteConfiguration.Tests
             return thumbprints;
         }
 
-        /// <summary>Takes the certificates that a test added out of the store again.</summary>
-        public static void RemoveAddedSince(List<string> before)
+        /// <summary>
+        /// Runs a test with the store's thumbprints as they were before it, then takes the
+        /// certificates that the test added out of the store again.
+        /// </summary>
+        public static void RestoringStore(Action<List<string>> test)
+        {
+            List<string> before = StoreThumbprints();
+            try
+            {
+                test(before);
+            }
+            finally
+            {
+                RemoveAddedSince(before);
+            }
+        }
+
+        private static void RemoveAddedSince(List<string> before)
         {
             X509Store store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
             store.Open(OpenFlags.ReadWrite);

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
@@ -17,10 +16,9 @@ namespace WebSiteConfiguration.Tests
         [Fact]
         public void ListsEveryPersonalMachineCertificateWithNoRowSelected()
         {
-            List<string> before = Host.StoreThumbprints();
-            SSLCertificate.CreateSelfSignedCertificate("CN=ElreVan2008");
-            try
+            Host.RestoringStore(before =>
             {
+                SSLCertificate.CreateSelfSignedCertificate("CN=ElreVan2008");
                 X509Store store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
                 store.Open(OpenFlags.OpenExistingOnly);
                 string[][] expected = store.Certificates.Cast<X509Certificate2>().Select(certificate => new[] { certificate.Subject, certificate.Issuer, certificate.NotAfter.ToString(), certificate.FriendlyName, certificate.Thumbprint }).ToArray();
@@ -32,18 +30,13 @@ namespace WebSiteConfiguration.Tests
                     Assert.Equal(expected, shown.Item1);
                     Assert.Equal(0, shown.Item2);
                 });
-            }
-            finally
-            {
-                Host.RemoveAddedSince(before);
-            }
+            });
         }
 
         [Fact]
         public void CreateCertificateAddsElreVan2008ToStoreAndList()
         {
-            List<string> before = Host.StoreThumbprints();
-            try
+            Host.RestoringStore(before =>
             {
                 Host.Run(false, createWebSiteOrVDir =>
                 {
@@ -56,11 +49,7 @@ namespace WebSiteConfiguration.Tests
                     Assert.Equal(before.Count + 1, rows.Length);
                     Assert.Equal(new[] { "CN=ElreVan2008", "CN=ElreVan2008" }, rows.Single(cells => cells[4] == created).Take(2));
                 });
-            }
-            finally
-            {
-                Host.RemoveAddedSince(before);
-            }
+            });
         }
     }
 }
