@@ -51,12 +51,12 @@ namespace WebSiteConfiguration.Tests
         }
 
         [Fact]
-        public void IpCheckRejectsLoopbackAndFiveParts_PassesDefaultEmptyAndGoodAddresses()
+        public void IpCheckRejectsLoopbackAndOtherThanFourParts_PassesDefaultEmptyAndGoodAddresses()
         {
             Host.Run(false, createWebSiteOrVDir =>
             {
                 ComboBox ip = Site<ComboBox>(createWebSiteOrVDir, "cmbIP");
-                foreach ((string text, bool rejected) in new[] { ("127.0.0.1", true), ("1.2.3.4.5", true), ("(Default)", false), ("", false), ("192.168.1.20", false) })
+                foreach ((string text, bool rejected) in new[] { ("127.0.0.1", true), ("1.2.3.4.5", true), ("1.2.3", true), ("(Default)", false), ("", false), ("192.168.1.20", false) })
                 {
                     ip.Text = text;
                     Func<string[]> message = Host.OnNextModal(Host.MessageOf);
@@ -90,7 +90,7 @@ namespace WebSiteConfiguration.Tests
         }
 
         [Fact]
-        public void PortOver65535IsEmptied_65535AndTextThatIsNoNumberStay()
+        public void PortOver65535AndTextThatIsNoNumberAreEmptied_65535Stays()
         {
             Host.Run(false, createWebSiteOrVDir =>
             {
@@ -100,8 +100,8 @@ namespace WebSiteConfiguration.Tests
                     port.Text = text;
                     Func<string[]> message = Host.OnNextModal(Host.MessageOf);
                     Host.Raise(port, "OnLostFocus", EventArgs.Empty);
-                    Assert.Equal(text == "65536", message() != null);
-                    Assert.Equal(text == "65536" ? "" : text, port.Text);
+                    Assert.Equal(text != "65535", message() != null);
+                    Assert.Equal(text != "65535" ? "" : text, port.Text);
                 }
             });
         }

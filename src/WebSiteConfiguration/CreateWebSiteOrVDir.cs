@@ -101,6 +101,7 @@ namespace WebSiteConfiguration
             tmpSslCertFrm.ShowDialog();
             // Overwritten on every dialog run, so closing without OK clears an earlier choice.
             this.sslCertificateThumbPrint = tmpSslCertFrm.selectedCertificateThumbPrint;
+            tmpSslCertFrm.Dispose();
         }
 
     }

@@ -40,7 +40,7 @@ namespace TaldeRio.WebSite
 
             string strip = this.cmbIP.Text;
             string[] intTab = strip.Split('.');
-            if (intTab.Length > 4)
+            if (intTab.Length != 4)
             {
                 this.ShowIpMessage();
                 return;
@@ -78,13 +78,12 @@ namespace TaldeRio.WebSite
 
             try
             {
-                // Unparsable text, including empty, lands in the empty catch and is left
-                // unchanged.
+                // Unparsable text, including empty, lands in the catch and gets the same message.
                 int port = Convert.ToInt32(this.tbport.Text);
 
-                // Accepted range is 1 to 65535. MaxLength 5 and the digit-only key filter keep out
-                // negatives, so only 0 and 65536 to 99999 reach this message.
-                if (port > 65535 | port == 0)
+                // Accepted range is 1 to 65535. Pasted text can bypass the digit-only key filter,
+                // so negatives are checked too.
+                if (port > 65535 | port < 1)
                 {
                     MessageBox.Show(Resource.GetMessageValue("WebSite.WebSiteConfiguration.input"), Resource.GetMessageValue("WebSite.Common.MessageTitle"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.tbport.Text = string.Empty;
@@ -92,6 +91,8 @@ namespace TaldeRio.WebSite
             }
             catch
             {
+                MessageBox.Show(Resource.GetMessageValue("WebSite.WebSiteConfiguration.input"), Resource.GetMessageValue("WebSite.Common.MessageTitle"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                this.tbport.Text = string.Empty;
             }
 
             Tracer.LogExit();
@@ -167,8 +168,8 @@ namespace TaldeRio.WebSite
             Tracer.LogEntrace();
             this.nonNumberEntered = false;
 
-            // Only top-row digits, keypad digits and Backspace are allowed through.
-            if ((e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9) &&
+            // Only unshifted top-row digits, keypad digits and Backspace are allowed through.
+            if (e.Shift || (e.KeyCode < Keys.D0 || e.KeyCode > Keys.D9) &&
              (e.KeyCode < Keys.NumPad0 || e.KeyCode > Keys.NumPad9))
                 if (e.KeyCode != Keys.Back)
                     this.nonNumberEntered = true;
