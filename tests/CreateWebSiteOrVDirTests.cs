@@ -13,7 +13,7 @@ namespace WebSiteConfiguration.Tests
         {
             Host.Run(null, createWebSiteOrVDir =>
             {
-                VirtualDirInfoFetchControl virtualDirectory = Host.Field<VirtualDirInfoFetchControl>(createWebSiteOrVDir, "virtualDirRequControl1");
+                VirtualDirInfoFetchControl virtualDirectory = Host.Field<VirtualDirInfoFetchControl>(createWebSiteOrVDir, "virtualDirInfoFetchControl1");
                 Host.Field<TextBox>(virtualDirectory, "tbWebSiteIdentifier").Text = "W3SVC/1";
                 Host.Field<TextBox>(virtualDirectory, "tbAlias").Text = "shop";
                 VirorWebDetails details = createWebSiteOrVDir.GetAllDetails();
@@ -27,8 +27,8 @@ namespace WebSiteConfiguration.Tests
         {
             Host.Run(true, createWebSiteOrVDir =>
             {
-                Control virtualDirectory = Host.Field<VirtualDirInfoFetchControl>(createWebSiteOrVDir, "virtualDirRequControl1");
-                Control site = Host.Field<WebsiteInfoFetchControl>(createWebSiteOrVDir, "websiteRequControl1");
+                Control virtualDirectory = Host.Field<VirtualDirInfoFetchControl>(createWebSiteOrVDir, "virtualDirInfoFetchControl1");
+                Control site = Host.Field<WebsiteInfoFetchControl>(createWebSiteOrVDir, "websiteInfoFetchControl1");
                 GroupBox ssl = Host.Field<GroupBox>(createWebSiteOrVDir, "gbSSL");
                 Assert.Equal(new object[] { true, false, 120 }, new object[] { virtualDirectory.Visible, site.Visible, ssl.Top });
 

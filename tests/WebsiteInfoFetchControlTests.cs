@@ -12,7 +12,7 @@ namespace WebSiteConfiguration.Tests
 
         private static T Site<T>(CreateWebSiteOrVDir createWebSiteOrVDir, string name)
         {
-            return Host.Field<T>(Host.Field<WebsiteInfoFetchControl>(createWebSiteOrVDir, "websiteRequControl1"), name);
+            return Host.Field<T>(Host.Field<WebsiteInfoFetchControl>(createWebSiteOrVDir, "websiteInfoFetchControl1"), name);
         }
 
         [Fact]

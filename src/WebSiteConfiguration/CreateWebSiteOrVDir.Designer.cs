@@ -20,8 +20,8 @@ namespace WebSiteConfiguration
             this.btSelectCertificate = new System.Windows.Forms.Button();
             this.lbSSLPort = new System.Windows.Forms.Label();
             this.cbEnableSSL = new System.Windows.Forms.CheckBox();
-            this.websiteRequControl1 = new TaldeRio.WebSite.WebsiteInfoFetchControl();
-            this.virtualDirRequControl1 = new TaldeRio.virtual_Directory.VirtualDirInfoFetchControl();
+            this.websiteInfoFetchControl1 = new TaldeRio.WebSite.WebsiteInfoFetchControl();
+            this.virtualDirInfoFetchControl1 = new TaldeRio.virtual_Directory.VirtualDirInfoFetchControl();
             this.gbSSL.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -72,26 +72,26 @@ namespace WebSiteConfiguration
             this.cbEnableSSL.UseVisualStyleBackColor = true;
             this.cbEnableSSL.CheckedChanged += new System.EventHandler(this.cbEnableSSL_CheckedChanged);
             // 
-            // websiteRequControl1
+            // websiteInfoFetchControl1
             // 
-            this.websiteRequControl1.Location = new System.Drawing.Point(0, 0);
-            this.websiteRequControl1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
-            this.websiteRequControl1.Size = new System.Drawing.Size(289, 159);
-            this.websiteRequControl1.TabIndex = 3;
+            this.websiteInfoFetchControl1.Location = new System.Drawing.Point(0, 0);
+            this.websiteInfoFetchControl1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.websiteInfoFetchControl1.Size = new System.Drawing.Size(289, 159);
+            this.websiteInfoFetchControl1.TabIndex = 3;
             // 
-            // virtualDirRequControl1
+            // virtualDirInfoFetchControl1
             // 
-            this.virtualDirRequControl1.Location = new System.Drawing.Point(2, 0);
-            this.virtualDirRequControl1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
-            this.virtualDirRequControl1.Size = new System.Drawing.Size(280, 111);
-            this.virtualDirRequControl1.TabIndex = 1;
+            this.virtualDirInfoFetchControl1.Location = new System.Drawing.Point(2, 0);
+            this.virtualDirInfoFetchControl1.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
+            this.virtualDirInfoFetchControl1.Size = new System.Drawing.Size(280, 111);
+            this.virtualDirInfoFetchControl1.TabIndex = 1;
             // 
             // CreateWebSiteOrVDir
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.websiteRequControl1);
-            this.Controls.Add(this.virtualDirRequControl1);
+            this.Controls.Add(this.websiteInfoFetchControl1);
+            this.Controls.Add(this.virtualDirInfoFetchControl1);
             this.Controls.Add(this.gbSSL);
             this.Size = new System.Drawing.Size(291, 235);
             this.Load += new System.EventHandler(this.CreateWebSiteOrVDir_Load);
@@ -100,8 +100,8 @@ namespace WebSiteConfiguration
             this.ResumeLayout(false);
         }
 
-        private TaldeRio.virtual_Directory.VirtualDirInfoFetchControl virtualDirRequControl1;
-        private TaldeRio.WebSite.WebsiteInfoFetchControl websiteRequControl1;
+        private TaldeRio.virtual_Directory.VirtualDirInfoFetchControl virtualDirInfoFetchControl1;
+        private TaldeRio.WebSite.WebsiteInfoFetchControl websiteInfoFetchControl1;
         private System.Windows.Forms.Button btSelectCertificate;
         private System.Windows.Forms.CheckBox cbEnableSSL;
         private System.Windows.Forms.TextBox tbSSLPort;

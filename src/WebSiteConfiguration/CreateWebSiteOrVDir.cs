@@ -20,9 +20,9 @@ namespace WebSiteConfiguration
         {
             set
             {
-                virtualDirRequControl1.Visible = value;
+                virtualDirInfoFetchControl1.Visible = value;
                 isVirtDirectory = value;
-                websiteRequControl1.Visible = !value;
+                websiteInfoFetchControl1.Visible = !value;
                 // Moves the SSL group below whichever control is showing. The folder control ends
                 // at y 111, so the group goes to 120. The site control ends at 159, so it goes to
                 // 165.
@@ -66,16 +66,16 @@ namespace WebSiteConfiguration
             if (isVirtDirectory)
             {
                 tmpDetails.IsVirtualDirectory = true;
-                tmpDetails.webIdentifier = virtualDirRequControl1.GetWebSiteIdentifier();
-                tmpDetails.alias = virtualDirRequControl1.GetAlias();
+                tmpDetails.webIdentifier = virtualDirInfoFetchControl1.GetWebSiteIdentifier();
+                tmpDetails.alias = virtualDirInfoFetchControl1.GetAlias();
             }
             else
             {
                 tmpDetails.IsVirtualDirectory = false;
-                tmpDetails.serverComment = websiteRequControl1.GetServerComment();
-                tmpDetails.port = websiteRequControl1.GetPort();
-                tmpDetails.IPaddress = websiteRequControl1.GetIP();
-                tmpDetails.hostHeader = websiteRequControl1.GetHeader();
+                tmpDetails.serverComment = websiteInfoFetchControl1.GetServerComment();
+                tmpDetails.port = websiteInfoFetchControl1.GetPort();
+                tmpDetails.IPaddress = websiteInfoFetchControl1.GetIP();
+                tmpDetails.hostHeader = websiteInfoFetchControl1.GetHeader();
             }
             return tmpDetails;
         }

@@ -138,7 +138,7 @@ namespace TaldeRio.WebSite
             this.Margin = new System.Windows.Forms.Padding(3, 0, 3, 0);
             this.Name = "WebsiteInfoFetchControl";
             this.Size = new System.Drawing.Size(302, 167);
-            this.Load += new System.EventHandler(this.WebsiteRequControl_Load);
+            this.Load += new System.EventHandler(this.WebsiteInfoFetchControl_Load);
             this.tableLayoutPanel2.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
             this.panel2.PerformLayout();

@@ -151,7 +151,7 @@ namespace TaldeRio.WebSite
             return hostheader;
         }
 
-        private void WebsiteRequControl_Load(object sender, EventArgs e)
+        private void WebsiteInfoFetchControl_Load(object sender, EventArgs e)
         {
             Tracer.LogEntrace();
             
