@@ -38,20 +38,19 @@ namespace TaldeRio.WebSite
                 return;
             }
 
-            string strip = this.cmbIP.Text;
-            string[] intTab = strip.Split('.');
-            if (intTab.Length != 4)
+            string[] ipParts = this.cmbIP.Text.Split('.');
+            if (ipParts.Length != 4)
             {
                 this.ShowIpMessage();
                 return;
             }
 
-            foreach (string ipcell in intTab)
+            foreach (string ipPart in ipParts)
             {
                 try
                 {
                     // Throws for empty parts (as in "1..2"), non-digits or values over 255.
-                    Convert.ToByte(ipcell);
+                    Convert.ToByte(ipPart);
                 }
                 catch
                 {
