@@ -82,7 +82,7 @@ namespace TaldeRio.WebSite
 
                 // Accepted range is 1 to 65535. Pasted text can bypass the digit-only key filter,
                 // so negatives are checked too.
-                if (port > 65535 | port < 1)
+                if (port > 65535 || port < 1)
                 {
                     MessageBox.Show(Resource.GetMessageValue("WebSite.WebSiteConfiguration.input"), Resource.GetMessageValue("WebSite.Common.MessageTitle"), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     this.tbport.Text = string.Empty;
